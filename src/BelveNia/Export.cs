@@ -315,7 +315,7 @@ namespace BelveNia {
                         }
                         else {
                             Demo = true;
-                            ActivateNow ad = new ActivateNow();
+                            frmLicense ad = new frmLicense();
                             ad.ShowDialog();
                         }
                     }

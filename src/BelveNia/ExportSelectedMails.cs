@@ -35,14 +35,15 @@ namespace BelveNia
             NammingConvention = namming;
             DestinationPath = path;
             Format = format;
+            // Invoke needs the window handle, so it is made before the thread starts.
+            CreateHandle();
             ExportingThread = new Thread(Export);
             ExportingThread.Start();
         }
         private void Export()
         {
-            // Invoke throws while the form has no window handle. Since the thread starts in the
-            // constructor, these first updates can run before the form exists, and a failure here
-            // is ignored.
+            // The constructor makes the window handle before this thread starts, so these first
+            // updates run once the form's message loop does. A failure here is ignored.
             try
             {
                 this.Invoke(new MethodInvoker(() => progressBarExport.Value = 1 ));
