@@ -88,6 +88,7 @@ namespace BelveNia
 			this.TextBox1.Name = "TextBox1";
 			this.TextBox1.Size = new System.Drawing.Size(154, 20);
 			this.TextBox1.TabIndex = 2;
+			this.TextBox1.Visible = false;
 			// 
 			// Label4
 			// 
