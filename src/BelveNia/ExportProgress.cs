@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Aspose.Email.Outlook;
@@ -35,11 +36,6 @@ namespace BelveNia
         string PstPath;
         int PstPart;
         Dictionary<string, FolderInfo> PstFolders = new Dictionary<string, FolderInfo>();
-        /// <summary>
-        /// These are the characters trimmed from the end of node text to remove the " (count)"
-        /// suffix, as Export trims it.
-        /// </summary>
-        char[] c = { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
         /// <summary>
         /// The demo exports only this many documents of each folder.
         /// </summary>
@@ -80,7 +76,8 @@ namespace BelveNia
             foreach (TreeNode child in node.Nodes)
             {
                 List<string> folderPath = new List<string>(path);
-                folderPath.Add(child.Text.TrimEnd(c));
+                // Only the " (count)" suffix is dropped, so that a name ending in digits keeps them.
+                folderPath.Add(Regex.Replace(child.Text, @" \(\d+\)$", ""));
                 if (child.Tag == null)
                 {
                     AddFolders(child, folderPath, mode);

@@ -20,7 +20,15 @@ namespace BelveNia
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			Process.Start("http://www.vendor.example/nsf-to-pst-converter/purchase.php");
+			try
+			{
+				Process.Start("http://www.vendor.example/nsf-to-pst-converter/purchase.php");
+			}
+			catch (Win32Exception err)
+			{
+				// No program could open the page (Mono without a URL handler): the address is shown.
+				MessageBox.Show(this, err.Message + ": http://www.vendor.example/nsf-to-pst-converter/purchase.php", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
 		}
 
 		/// <summary>

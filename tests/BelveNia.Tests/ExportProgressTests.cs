@@ -164,15 +164,20 @@ namespace BelveNia.Tests
             Assert.Equal(new[] { "Calendar" }, Directory.GetDirectories(Path.Combine(dir, "mail")).Select(Path.GetFileName));
         }
 
-        static string Generated(string dir, int count, int bodySize)
+        static string Generated(string dir, int views, string view, int count, int bodySize)
         {
-            StringBuilder xml = new StringBuilder("<database><view name=\"($Inbox)\">");
-            for (int i = 1; i <= count; i++)
+            StringBuilder xml = new StringBuilder("<database>");
+            for (int v = 1; v <= views; v++)
             {
-                xml.Append("<document><item name=\"Subject\">Mail " + i + "</item><item name=\"Body\">" + new string('x', bodySize) + "</item></document>");
+                xml.Append("<view name=\"" + view + (views > 1 ? " " + v : "") + "\">");
+                for (int i = 1; i <= count; i++)
+                {
+                    xml.Append("<document><item name=\"Subject\">Mail " + i + "</item><item name=\"Body\">" + new string('x', bodySize) + "</item></document>");
+                }
+                xml.Append("</view>");
             }
             string path = Path.Combine(dir, "big.nsf");
-            File.WriteAllText(path, xml.Append("</view></database>").ToString());
+            File.WriteAllText(path, xml.Append("</database>").ToString());
             return path;
         }
 
@@ -180,7 +185,7 @@ namespace BelveNia.Tests
         public void SplitPst_GoesOnInTheNextFile()
         {
             string dir = Ui.TempDir();
-            string nsf = Generated(Ui.TempDir(), 25, 30000);
+            string nsf = Generated(Ui.TempDir(), 1, "($Inbox)", 25, 30000);
             RunExport(dir, e =>
             {
                 Ui.Find<CheckBox>(e, "checkBoxSplitPst").Checked = true;
@@ -194,14 +199,47 @@ namespace BelveNia.Tests
         }
 
         [Fact]
-        public void Demo_ExportsTheFirst25ItemsOfAFolder()
+        public void Demo_ExportsTheFirst25ItemsOfAFolder_WhoseNameKeepsItsDigits()
         {
             string dir = Ui.TempDir();
-            RunExport(dir, e => { }, Generated(Ui.TempDir(), 26, 10));
+            RunExport(dir, e => { }, Generated(Ui.TempDir(), 1, "Archive 2023", 26, 10));
 
             List<string> entries = Entries(Path.Combine(dir, "big.pst"));
-            Assert.Contains("Inbox/25.msg", entries);
-            Assert.DoesNotContain("Inbox/26.msg", entries);
+            Assert.Contains("Folders/Archive 2023/25.msg", entries);
+            Assert.DoesNotContain("Folders/Archive 2023/26.msg", entries);
+        }
+
+        [Fact]
+        public void SelectedFolders_WithNoneChecked_AsksForOne()
+        {
+            string dir = Ui.TempDir();
+            List<string> messages = RunExport(dir, e => Check(e, "radioButtonSelected"), Mail);
+
+            Assert.Equal(new[] { "Please Select At Least One Folder To Export!" }, messages);
+            Assert.Empty(Directory.GetFileSystemEntries(dir));
+        }
+
+        [Fact]
+        public void Abort_StopsTheExport()
+        {
+            string dir = Ui.TempDir();
+            string nsf = Generated(Ui.TempDir(), 100, "Folder", 25, 10);
+            Export export = new Export(new List<string> { nsf });
+            export.Show();
+            Ui.Find<TextBox>(export, "DestinationPath").Text = dir;
+            List<string> messages = Ui.Run(Ui.Find<Button>(export, "btnExport").PerformClick, form =>
+            {
+                Ui.Find<Button>(form, form is DemoNotification ? "ButtonDemo" : "btnAbort").PerformClick();
+                return true;
+            });
+            export.Close();
+
+            Assert.Equal(new[] { "Error Occured While Exporting File!" }, messages);
+            // The export thread has stopped: the PST no longer grows.
+            string pst = Path.Combine(dir, "big.pst");
+            long size = File.Exists(pst) ? new FileInfo(pst).Length : 0;
+            System.Threading.Thread.Sleep(500);
+            Assert.Equal(size, File.Exists(pst) ? new FileInfo(pst).Length : 0);
         }
     }
 }

@@ -24,5 +24,19 @@ namespace BelveNia.Tests
             Assert.Equal("Contacts (3)", contacts.Text);
             Assert.Equal("Contacts", contacts.ToolTipText);
         }
+
+        [Fact]
+        public void Cancel_ClosesTheExportWindow()
+        {
+            Export export = new Export(new List<string> { Path.Combine(Ui.Samples, "mail.nsf") });
+            DialogResult result = DialogResult.None;
+            Ui.Run(() => result = export.ShowDialog(), form =>
+            {
+                Ui.Find<Button>(form, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DialogResult.Cancel, result);
+        }
     }
 }
