@@ -19,7 +19,15 @@ namespace BelveNia.Tests
         static readonly string Mail = Path.Combine(Ui.Samples, "mail.nsf");
         static readonly string Names = Path.Combine(Ui.Samples, "names.nsf");
 
-        internal static List<string> RunExport(string destination, Action<Export> choose, params string[] files)
+        static List<string> RunExport(string destination, Action<Export> choose, params string[] files)
+        {
+            return RunExport(destination, choose, form => false, files);
+        }
+
+        /// <summary>
+        /// answer sees each dialog first; a demo dialog that it leaves is answered Continue Demo.
+        /// </summary>
+        internal static List<string> RunExport(string destination, Action<Export> choose, Func<Form, bool> answer, params string[] files)
         {
             Export export = new Export(files.ToList());
             export.Show();
@@ -29,6 +37,10 @@ namespace BelveNia.Tests
                 Ui.Find<TextBox>(export, "DestinationPath").Text = destination;
                 return Ui.Run(() => Ui.Find<Button>(export, "btnExport").PerformClick(), form =>
                 {
+                    if (answer(form))
+                    {
+                        return true;
+                    }
                     if (form is DemoNotification)
                     {
                         Ui.Find<Button>(form, "ButtonDemo").PerformClick();
@@ -223,16 +235,15 @@ namespace BelveNia.Tests
         public void Abort_StopsTheExport()
         {
             string dir = Ui.TempDir();
-            string nsf = Generated(Ui.TempDir(), 100, "Folder", 25, 10);
-            Export export = new Export(new List<string> { nsf });
-            export.Show();
-            Ui.Find<TextBox>(export, "DestinationPath").Text = dir;
-            List<string> messages = Ui.Run(Ui.Find<Button>(export, "btnExport").PerformClick, form =>
+            List<string> messages = RunExport(dir, e => { }, form =>
             {
-                Ui.Find<Button>(form, form is DemoNotification ? "ButtonDemo" : "btnAbort").PerformClick();
-                return true;
-            });
-            export.Close();
+                if (form is ExportProgress)
+                {
+                    Ui.Find<Button>(form, "btnAbort").PerformClick();
+                    return true;
+                }
+                return false;
+            }, Generated(Ui.TempDir(), 100, "Folder", 25, 10));
 
             Assert.Equal(new[] { "Error Occured While Exporting File!" }, messages);
             // The export thread has stopped: the PST no longer grows.

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -110,10 +108,7 @@ namespace BelveNia.Tests
         [Fact]
         public void Export_WithoutDestination_AsksForOne()
         {
-            Export export = new Export(new List<string> { Path.Combine(Ui.Samples, "mail.nsf") });
-            export.Show();
-            List<string> messages = Ui.Run(Ui.Find<Button>(export, "btnExport").PerformClick);
-            export.Close();
+            List<string> messages = ExportProgressTests.RunExport("", e => { }, form => false, Path.Combine(Ui.Samples, "mail.nsf"));
 
             Assert.Equal(new[] { "Please Select A Location To Export File!" }, messages);
         }
@@ -122,29 +117,26 @@ namespace BelveNia.Tests
         public void DemoDialog_ActivateNowOpensTheLicenseForm_AndNeitherItNorClosingExports()
         {
             string dir = Ui.TempDir();
-            Export export = new Export(new List<string> { Path.Combine(Ui.Samples, "mail.nsf") });
-            export.Show();
-            Ui.Find<TextBox>(export, "DestinationPath").Text = dir;
+            string mail = Path.Combine(Ui.Samples, "mail.nsf");
             bool licenseShown = false;
-            List<string> messages = Ui.Run(Ui.Find<Button>(export, "btnExport").PerformClick, form =>
+            List<string> messages = ExportProgressTests.RunExport(dir, e => { }, form =>
             {
                 if (form is DemoNotification)
                 {
                     Ui.Find<Button>(form, "ButtonActivate").PerformClick();
                 }
-                else if (form is frmLicense)
+                else
                 {
-                    licenseShown = true;
+                    licenseShown = form is frmLicense;
                     form.Close();
                 }
                 return true;
-            });
-            messages.AddRange(Ui.Run(Ui.Find<Button>(export, "btnExport").PerformClick, form =>
+            }, mail);
+            messages.AddRange(ExportProgressTests.RunExport(dir, e => { }, form =>
             {
                 form.Close();
                 return true;
-            }));
-            export.Close();
+            }, mail));
 
             Assert.True(licenseShown);
             Assert.Empty(messages);
