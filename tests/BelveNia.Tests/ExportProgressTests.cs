@@ -252,5 +252,14 @@ namespace BelveNia.Tests
             System.Threading.Thread.Sleep(500);
             Assert.Equal(size, File.Exists(pst) ? new FileInfo(pst).Length : 0);
         }
+
+        [Fact]
+        public void ExportError_EndsInTheErrorMessage()
+        {
+            string notAFolder = Path.Combine(Ui.TempDir(), "file");
+            File.WriteAllText(notAFolder, "");
+
+            Assert.Equal(new[] { "Error Occured While Exporting File!" }, RunExport(notAFolder, e => { }, Mail));
+        }
     }
 }
