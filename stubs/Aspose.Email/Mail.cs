@@ -59,7 +59,7 @@ namespace Aspose.Email.Mail
                 {
                     message.Date = Date;
                 }
-                message.Body = new TextPart(options == SaveOptions.DefaultEml ? "plain" : "html") { Text = Body };
+                message.Body = new TextPart("plain") { Text = Body };
                 message.WriteTo(stream);
             }
         }

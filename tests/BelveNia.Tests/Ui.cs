@@ -44,7 +44,8 @@ namespace BelveNia.Tests
         /// <summary>
         /// Runs the action; every form it opens is handed once to answer (which returns false to let
         /// it run on and be offered again), and every message box is closed. Returns the texts of
-        /// the message boxes in order.
+        /// the message boxes in order (Mono's message box form keeps its text in msgbox_text). An
+        /// answer must not block: a modal dialog that it opens stops the timer.
         /// </summary>
         public static List<string> Run(Action action, Func<Form, bool> answer = null)
         {
