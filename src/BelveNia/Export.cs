@@ -87,7 +87,8 @@ namespace BelveNia {
         #region Constructor
         /// <summary>
         /// One Notes session serves every file. Each file adds its own root node in list order.
-        /// After the loop, NSFDatabase and NSFFilePath refer to the last file.
+        /// After the loop, NSFDatabase and NSFFilePath refer to the last file. A file that fails to
+        /// open leaves NSFDatabase null, so its error is shown instead of another file's folders.
         /// </summary>
         public Export(List<string> nsfFilePaths) {
             InitializeComponent();
@@ -101,12 +102,14 @@ namespace BelveNia {
                     GenerateTree();
                 }
                 catch (NullReferenceException err) {
+                    NSFDatabase = null;
                     GenerateTree();
                     MessageBox.Show(err.Message);
                 }
                 catch (Exception err) {
+                    NSFDatabase = null;
                     GenerateTree();
-                    MessageBox.Show("NSF File Loaded Successfully!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(err.Message, "Failed To Open NSF Database", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -281,6 +284,7 @@ namespace BelveNia {
                     var sw = new StreamWriter(fw);
                     sw.Write(Msg.Body);
                     sw.Flush();
+                    sw.Close();
                     break;
                 default: Msg.Save(path + ".msg", Aspose.Email.Mail.SaveOptions.DefaultMsg);
                     break;
@@ -510,7 +514,9 @@ namespace BelveNia {
         /// checked again on both check and uncheck of this button.
         /// </summary>
         void radioButtonAll_CheckedChanged(object sender, EventArgs e) {
-            treeViewMail.Nodes[0].Checked = radioButtonAll.Checked;
+            if (treeViewMail.Nodes.Count > 0) {
+                treeViewMail.Nodes[0].Checked = radioButtonAll.Checked;
+            }
             treeViewMail.Enabled = !radioButtonAll.Checked;
             groupBoxPSTExportOption.Enabled = radioButtonAll.Checked && radioButtonPst.Checked;
             foreach (TreeNode item in treeViewMail.Nodes) {

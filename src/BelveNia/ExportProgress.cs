@@ -110,10 +110,14 @@ namespace BelveNia
                         else
                         {
                             // msg, vcf and ics files are written by ExportSelectedMails, one folder at
-                            // a time, into <destination>/<NSF file name>/<folder path>.
+                            // a time, into <destination>/<NSF file name>/<folder path>. Anything but
+                            // OK from it, a failed item, Abort or its window closed, ends the export.
                             string directory = Path.Combine(DestinationPath, Path.GetFileNameWithoutExtension(folder.FilePath), string.Join("/", folder.FolderPath));
                             Directory.CreateDirectory(directory);
-                            this.Invoke(new MethodInvoker(() => new ExportSelectedMails(items, NammingConvention, directory, Format).ShowDialog()));
+                            if ((DialogResult)this.Invoke(new Func<DialogResult>(() => new ExportSelectedMails(items, NammingConvention, directory, Format).ShowDialog())) != DialogResult.OK)
+                            {
+                                throw new IOException("Not every item was written to " + directory);
+                            }
                         }
                         this.Invoke(new MethodInvoker(() => progressBarExport.Value = progressBarExport.Value + 1));
                     }

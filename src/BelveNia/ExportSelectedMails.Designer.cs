@@ -116,6 +116,7 @@ namespace BelveNia
             this.Name = "ExportSelectedMails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ExportSelectedMails";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ExportSelectedMails_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

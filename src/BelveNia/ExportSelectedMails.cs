@@ -18,6 +18,10 @@ namespace BelveNia
         string NammingConvention;
         Thread ExportingThread;
         /// <summary>
+        /// Set when a message could not be written, so the form closes with Cancel.
+        /// </summary>
+        bool Failed;
+        /// <summary>
         /// Every one of these characters is replaced with '-' in the subject and sender before they
         /// become part of a file name.
         /// </summary>
@@ -54,7 +58,14 @@ namespace BelveNia
             catch (Exception) { }
             if (Format == "pst")
             {
-                ExportPst();
+                try
+                {
+                    ExportPst();
+                }
+                catch (Exception)
+                {
+                    Failed = true;
+                }
             }
             else
             {
@@ -75,8 +86,8 @@ namespace BelveNia
             this.Invoke(new MethodInvoker(() => progressBarExport.Value = progressBarExport.Maximum));
             this.Invoke(new MethodInvoker(() => labelProgress.Text = "[ Export Completed.. ]"));
             // When the form was shown with ShowDialog, setting DialogResult closes it and returns
-            // OK.
-            this.Invoke(new MethodInvoker(() => DialogResult = DialogResult.OK));
+            // OK, or Cancel when a message could not be written.
+            this.Invoke(new MethodInvoker(() => DialogResult = Failed ? DialogResult.Cancel : DialogResult.OK));
         }
         private void ExportMessage(MapiMessage message)
         {
@@ -87,7 +98,7 @@ namespace BelveNia
                 labelFrom.Text = message.SenderName + " < " + message.SenderEmailAddress + " > ";
                 labelSubject.Text = message.Subject;
             }));
-            // A failure on this message is swallowed, so Export still advances the bar and moves
+            // A failure on this message sets Failed, and Export still advances the bar and moves
             // on to the next message.
             try
             {
@@ -126,9 +137,8 @@ namespace BelveNia
                         break;
                     // MSG Subject DELIVERYTIME
                     case "Subject+Date(DD-MM-YYYY)":
-                        // "d" is the current culture's short date. Its order follows the culture,
-                        // and only '/' separators are turned into '-'.
-                        SaveAs(message, DestinationPath + @"/" + (subject + " (" + message.DeliveryTime.ToString("d").Replace('/', '-') + ")").Replace(":", "-"), Format);
+                        // The date is written day first, whatever the culture's short date.
+                        SaveAs(message, DestinationPath + @"/" + (subject + " (" + message.DeliveryTime.ToString("dd-MM-yyyy") + ")").Replace(":", "-"), Format);
                         break;
                     // MSG DELIVERYTIME Subject
                     case "Date(YYYY-MM-DD)+Subject":
@@ -136,7 +146,7 @@ namespace BelveNia
                         break;
                     // MSG From Subject DELIVERYTIME
                     case "From+Subject+Date(DD-MM-YYYY)":
-                        SaveAs(message, DestinationPath + @"/" + (@"[" + sender + @"]-" + subject + " (" + message.DeliveryTime.ToString("d").Replace('/', '-') + ")").Replace(":", "-"), Format);
+                        SaveAs(message, DestinationPath + @"/" + (@"[" + sender + @"]-" + subject + " (" + message.DeliveryTime.ToString("dd-MM-yyyy") + ")").Replace(":", "-"), Format);
                         break;
                     // MSG From Subject DELIVERYTIME
                     case "From+Subject+Date(YYYY-MM-DD)":
@@ -144,11 +154,11 @@ namespace BelveNia
                         break;
                     //  // MSG DELIVERYTIME From Subject
                     case "Date(DD-MM-YYYY)+From+Subject":
-                        SaveAs(message, DestinationPath + @"/" + (" (" + message.DeliveryTime.ToString("d").Replace('/', '-') + ") [" + sender + "]-" + subject).Replace(":", "-"), Format);
+                        SaveAs(message, DestinationPath + @"/" + (" (" + message.DeliveryTime.ToString("dd-MM-yyyy") + ") [" + sender + "]-" + subject).Replace(":", "-"), Format);
                         break;
                     //  // MSG DELIVERYTIME From Subject
                     case "Date(YYYY-MM-DD)+From+Subject":
-                        SaveAs(message, DestinationPath + @"/" + (" (" + message.DeliveryTime.ToString("s").Substring(0, 10) + ") [" + sender + "]" + subject).Replace(":", "-"), Format);
+                        SaveAs(message, DestinationPath + @"/" + (" (" + message.DeliveryTime.ToString("s").Substring(0, 10) + ") [" + sender + "]-" + subject).Replace(":", "-"), Format);
                         break;
                     // Any naming value not listed falls back to subject plus short date.
                     default:
@@ -156,7 +166,7 @@ namespace BelveNia
                         break;
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { Failed = true; }
         }
         private void ExportPst()
         {
@@ -201,7 +211,7 @@ namespace BelveNia
                     break;
                 case "ics":
                     // The cast assumes a calendar item. Any other item throws, and ExportMessage
-                    // swallows the exception.
+                    // sets Failed.
                     MapiCalendar calendar = (Aspose.Email.Outlook.MapiCalendar)message.ToMapiMessageItem();
                     calendar.Save(AppendFileNumberIfExists(path + ".ics", ".ics"), Aspose.Email.Mail.AppointmentSaveFormat.Ics);
                     break;
@@ -244,7 +254,7 @@ namespace BelveNia
                     pad = string.Empty;
                     string matched = match.Groups[1].Captures[0].Value;
                     n = int.Parse(matched);
-                    noExtName = noExtName.Replace("(" + matched + ")", "");
+                    noExtName = noExtName.Substring(0, match.Index);
 
                 }
                 do
@@ -255,6 +265,12 @@ namespace BelveNia
                 while (System.IO.File.Exists(file));
             }
             return file;
+        }
+
+        private void ExportSelectedMails_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Invoke throws once the window is gone, so the export stops with it.
+            ExportingThread.Abort();
         }
 
         private void btnAbort_MouseEnter(object sender, EventArgs e)

@@ -260,6 +260,10 @@ namespace BelveNia.Tests
             File.WriteAllText(notAFolder, "");
 
             Assert.Equal(new[] { "Error Occured While Exporting File!" }, RunExport(notAFolder, e => { }, Mail));
+            // A message that can't be written: a folder stands where its file goes.
+            string dir = Ui.TempDir();
+            Directory.CreateDirectory(Path.Combine(dir, "mail", "Inbox", "Quarterly report.msg"));
+            Assert.Equal(new[] { "Error Occured While Exporting!" }, RunExport(dir, e => Check(e, "radioButtonMsg"), Mail));
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Aspose.Email.Outlook;
 using Xunit;
@@ -21,9 +22,13 @@ namespace BelveNia.Tests
 
         static string[] Export(string format, string naming, params MapiMessage[] messages)
         {
-            string dir = Ui.TempDir();
+            return Export(DialogResult.OK, Ui.TempDir(), format, naming, messages);
+        }
+
+        static string[] Export(DialogResult result, string dir, string format, string naming, params MapiMessage[] messages)
+        {
             ExportSelectedMails export = new ExportSelectedMails(messages.ToList(), naming, dir, format);
-            Assert.Equal(DialogResult.OK, export.ShowDialog());
+            Assert.Equal(result, export.ShowDialog());
             return Directory.GetFiles(dir).OrderBy(f => f).ToArray();
         }
 
@@ -37,6 +42,8 @@ namespace BelveNia.Tests
             {
                 Assert.Equal(new[] { "DisplayName", "Inbox/", "Inbox/1.msg", "Inbox/2.msg" }, archive.Entries.Select(e => e.FullName));
             }
+            // A mailbox that can't be written closes the form with Cancel.
+            Assert.Equal(DialogResult.Cancel, new ExportSelectedMails(new List<MapiMessage> { Mail("One") }, "Subject", Path.Combine(Ui.TempDir(), "missing"), "pst").ShowDialog());
         }
 
         [Fact]
@@ -55,10 +62,10 @@ namespace BelveNia.Tests
         }
 
         [Fact]
-        public void Ics_WritesOneEventPerCalendarItem_AndSkipsOtherItems()
+        public void Ics_WritesOneEventPerCalendarItem_AndOtherItemsEndInCancel()
         {
             MapiCalendar meeting = new MapiCalendar("Room 4", "Team meeting", "Status", new DateTime(2024, 3, 6, 10, 0, 0), new DateTime(2024, 3, 6, 11, 0, 0));
-            string ics = Export("ics", "Subject", Mail("Not an event"), meeting).Single();
+            string ics = Export(DialogResult.Cancel, Ui.TempDir(), "ics", "Subject", Mail("Not an event"), meeting).Single();
 
             Assert.Equal("Team meeting.ics", Path.GetFileName(ics));
             string text = File.ReadAllText(ics);
@@ -83,7 +90,7 @@ namespace BelveNia.Tests
         [InlineData("From+Subject+Date(DD-MM-YYYY)", "[anna.berg@example.com]-Plan- A-B- (01-03-2024).msg")]
         [InlineData("From+Subject+Date(YYYY-MM-DD)", "[anna.berg@example.com]-Plan- A-B- (2024-03-01).msg")]
         [InlineData("Date(DD-MM-YYYY)+From+Subject", " (01-03-2024) [anna.berg@example.com]-Plan- A-B-.msg")]
-        [InlineData("Date(YYYY-MM-DD)+From+Subject", " (2024-03-01) [anna.berg@example.com]Plan- A-B-.msg")]
+        [InlineData("Date(YYYY-MM-DD)+From+Subject", " (2024-03-01) [anna.berg@example.com]-Plan- A-B-.msg")]
         [InlineData("Autoincrement", "Plan- A-B- (01-03-2024).msg")]
         public void NamingConventions(string naming, string expected)
         {
@@ -112,6 +119,34 @@ namespace BelveNia.Tests
             string[] files = Export("msg", "Subject", Mail("Report"), Mail("Report"), Mail("Report"), Mail("Draft (3)"), Mail("Draft (3)"));
 
             Assert.Equal(new[] { "Draft (3).msg", "Draft (4).msg", "Report (1).msg", "Report (2).msg", "Report.msg" }, files.Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void ClosingTheWindow_StopsTheExportWithoutACrash()
+        {
+            List<object> crashes = new List<object>();
+            UnhandledExceptionEventHandler crashed = (s, e) => crashes.Add(e.ExceptionObject);
+            AppDomain.CurrentDomain.UnhandledException += crashed;
+            try
+            {
+                string dir = Ui.TempDir();
+                ExportSelectedMails export = new ExportSelectedMails(Enumerable.Range(1, 200).Select(i => Mail("Mail " + i)).ToList(), "Subject", dir, "msg");
+                Ui.Run(() => export.ShowDialog(), form =>
+                {
+                    form.Close();
+                    return true;
+                });
+                Thread.Sleep(200);
+                int written = Directory.GetFiles(dir).Length;
+                Thread.Sleep(500);
+
+                Assert.Empty(crashes);
+                Assert.Equal(written, Directory.GetFiles(dir).Length);
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.UnhandledException -= crashed;
+            }
         }
     }
 }

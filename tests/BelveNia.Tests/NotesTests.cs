@@ -18,6 +18,9 @@ namespace BelveNia.Tests
 
             Assert.Equal(new[] { "Unable To Open NSF Database!" }, messages);
             Assert.Equal(new[] { "names.nsf" }, Ui.Find<TreeView>(export, "treeViewMail").Nodes.Cast<TreeNode>().Select(n => n.Text));
+            // With no file open the tree is empty, and the export mode can still be switched.
+            Ui.Run(() => export = new Export(new List<string> { bad }));
+            Ui.Find<RadioButton>(export, "radioButtonSelected").Checked = true;
         }
 
         [Fact]
