@@ -75,7 +75,7 @@ namespace BelveNia {
         /// These are the characters trimmed from the end of node text to remove the " (count)"
         /// suffix that GenerateTree appends.
         /// </summary>
-        char[] c = new char[] { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
+        char[] countSuffixChars = new char[] { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
         private GroupBox groupBoxPSTExportOption;
         private RadioButton rbtnSingle;
         private RadioButton rbtnSeparate;
@@ -129,8 +129,8 @@ namespace BelveNia {
                 // 1 is an open folder.
                 rootNode.ImageIndex = 3;
                 rootNode.SelectedImageIndex = 3;
-                object[] viewEntrirs = NSFDatabase.Views as object[];
-                foreach (object item in viewEntrirs) {
+                object[] viewEntries = NSFDatabase.Views as object[];
+                foreach (object item in viewEntries) {
                     NotesView view = item as NotesView;
                     TreeNode tv = new TreeNode();
                     tv.ImageIndex = 2;
@@ -154,7 +154,7 @@ namespace BelveNia {
                             }
                         }
                     }
-                    catch (Exception err) {
+                    catch (Exception) {
 
                     }
                 }
@@ -340,7 +340,7 @@ namespace BelveNia {
         private void StartExport() {
             if (radioButtonAll.Checked) {
                 if (radioButtonPst.Checked) {
-                    ExportProgress pd = new ExportProgress(NSFFilePaths, treeViewMail, comboBoxNamming.Text, DestinationPath.Text, "all", "pst", checkBoxSplitPst.Checked, pstSize.Value, comboBoxMbGb.Text, rbtnSingle.Checked, Demo); ;
+                    ExportProgress pd = new ExportProgress(NSFFilePaths, treeViewMail, comboBoxNamming.Text, DestinationPath.Text, "all", "pst", checkBoxSplitPst.Checked, pstSize.Value, comboBoxMbGb.Text, rbtnSingle.Checked, Demo);
                     if (pd.ShowDialog() == DialogResult.OK) {
                         MessageBox.Show("Selected Folders Exported Successfully To Your Specified Location!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -349,7 +349,7 @@ namespace BelveNia {
                     }
                 }
                 else if (radioButtonMsg.Checked) {
-                    ExportProgress pd = new ExportProgress(NSFFilePaths, treeViewMail, comboBoxNamming.Text, DestinationPath.Text, "all", "msg", checkBoxSplitPst.Checked, pstSize.Value, comboBoxMbGb.Text, rbtnSingle.Checked, Demo); ;
+                    ExportProgress pd = new ExportProgress(NSFFilePaths, treeViewMail, comboBoxNamming.Text, DestinationPath.Text, "all", "msg", checkBoxSplitPst.Checked, pstSize.Value, comboBoxMbGb.Text, rbtnSingle.Checked, Demo);
                     if (pd.ShowDialog() == DialogResult.OK) {
                         MessageBox.Show("Selected Folders Successfully To Your Specified Location!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -506,7 +506,7 @@ namespace BelveNia {
             foreach (TreeNode node in e.Node.Nodes) {
                 node.Checked = e.Node.Checked;
             }
-            CheckedNodeList.Add(e.Node.Text.TrimEnd(c));
+            CheckedNodeList.Add(e.Node.Text.TrimEnd(countSuffixChars));
 
         }
         /// <summary>
