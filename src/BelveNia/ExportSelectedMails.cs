@@ -25,8 +25,8 @@ namespace BelveNia
         /// Every one of these characters is replaced with '-' in the subject and sender before they
         /// become part of a file name.
         /// </summary>
-        char[] ic = { '\\', '/', ':', '*', '?', '"', '<', '>', '|', '[', ']', '^', '`', '~' };
-        char[] c = { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
+        char[] invalidFileNameChars = { '\\', '/', ':', '*', '?', '"', '<', '>', '|', '[', ']', '^', '`', '~' };
+        char[] countSuffixChars = { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
         /// <summary>
         /// The export thread starts in the constructor, before the form is shown. Format "pst"
         /// writes one new mailbox; "msg", "ics" and "vcf" write one file per message, and any other
@@ -111,14 +111,14 @@ namespace BelveNia
                 }
                 else
                 {
-                    foreach (char p in ic)
+                    foreach (char p in invalidFileNameChars)
                     {
                         subject = subject.Replace(p, '-');
                     }
                 }
                 // A null sender becomes empty, so the From-based names then contain "[]".
                 string sender = message.SenderEmailAddress ?? string.Empty;
-                foreach (char p in ic)
+                foreach (char p in invalidFileNameChars)
                 {
                     sender = sender.Replace(p, '-');
                 }
@@ -152,11 +152,11 @@ namespace BelveNia
                     case "From+Subject+Date(YYYY-MM-DD)":
                         SaveAs(message, DestinationPath + @"/" + (@"[" + sender + @"]-" + subject + " (" + message.DeliveryTime.ToString("s").Substring(0, 10) + ")").Replace(":", "-"), Format);
                         break;
-                    //  // MSG DELIVERYTIME From Subject
+                    // MSG DELIVERYTIME From Subject
                     case "Date(DD-MM-YYYY)+From+Subject":
                         SaveAs(message, DestinationPath + @"/" + (" (" + message.DeliveryTime.ToString("dd-MM-yyyy") + ") [" + sender + "]-" + subject).Replace(":", "-"), Format);
                         break;
-                    //  // MSG DELIVERYTIME From Subject
+                    // MSG DELIVERYTIME From Subject
                     case "Date(YYYY-MM-DD)+From+Subject":
                         SaveAs(message, DestinationPath + @"/" + (" (" + message.DeliveryTime.ToString("s").Substring(0, 10) + ") [" + sender + "]-" + subject).Replace(":", "-"), Format);
                         break;
